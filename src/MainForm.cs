@@ -512,6 +512,7 @@ namespace MyNWproject
             this.exitToolStripMenuItem1.ShortcutKeys = Keys.X | Keys.Alt;
             this.exitToolStripMenuItem1.Size = new Size(152, 22);
             this.exitToolStripMenuItem1.Text = "Exit";
+            this.exitToolStripMenuItem1.Click += new EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // moreToolStripMenuItem1
             // 
@@ -521,6 +522,8 @@ namespace MyNWproject
                                                                    {
                                                                        this.
                                                                            inspectThisMachineToolStripMenuItem,
+                                                                       this.
+                                                                           listOfMachinesOnSameDomainToolStripMenuItem,
                                                                        this.
                                                                            pingThisMachineToolStripMenuItem1,
                                                                        this.
