@@ -28,7 +28,7 @@ namespace System.Management
             }
             var host = scope.TrimStart('\\').Split('\\')[0];
             var domain = DomainOf(Dns.GetHostEntry(host).HostName);
-            return new[] {new ManagementObject(new PropertyData(select.Groups[1].Value, domain))};
+            return new[] {new ManagementObject(new PropertyData(domain))};
         }
 
         /// <summary>The DNS suffix of a host name (pc1.lab.test gives lab.test), or WORKGROUP.</summary>
@@ -51,13 +51,11 @@ namespace System.Management
 
     public class PropertyData
     {
-        public PropertyData(string name, object value)
+        public PropertyData(object value)
         {
-            Name = name;
             Value = value;
         }
 
-        public string Name { get; }
         public object Value { get; }
     }
 }
