@@ -206,9 +206,8 @@ namespace MyNWproject
         }
 
         /// <summary>
-        /// Toggles capture: the first click opens the raw socket, the next closes it. The flag is
-        /// set before the try, so a failure partway through still leaves it true and the next click
-        /// takes the close branch.
+        /// Toggles capture: the first click opens the raw socket, the next closes it. A failure
+        /// partway through clears the flag and closes the socket, so the next click starts again.
         /// </summary>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
@@ -245,7 +244,7 @@ namespace MyNWproject
                     var optionOutValue = new byte[] {1, 0, 0, 0};
                     Scksnif.IOControl(IOControlCode.ReceiveAll, optionValue,
                                       optionOutValue);
-                    toolStripButton1.Image =
+                    toolStripButton2.Image =
                         Resources._48px_Process_stop_svg;
                     // Starts the receive chain. Each completion in Callback posts the next
                     // receive, so only one receive is outstanding at a time.
@@ -255,6 +254,8 @@ namespace MyNWproject
                 }
                 catch (Exception ex)
                 {
+                    is_Snifing = false;
+                    Scksnif?.Close();
                     MessageBox.Show(ex.Message, "Error Reported",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Hand);
@@ -263,7 +264,7 @@ namespace MyNWproject
             else
             {
                 is_Snifing = false;
-                toolStripButton1.Image =
+                toolStripButton2.Image =
                     Resources.btnStart;
                 Scksnif.Close();
             }

@@ -54,6 +54,18 @@ namespace MyNWproject.Tests
         }
 
         [Fact]
+        public void A_start_that_fails_reports_the_error_and_the_next_click_starts_again()
+        {
+            var form = new MainForm();
+            form.Show();
+            Find<TabControl>(form, "txtMachinesIP").SelectedIndex = 1;
+            var start = Find<ToolStrip>(form, "toolStrip1").Items["toolStripButton2"];
+            Assert.Equal("Error Reported", Modal(start.PerformClick).Text);
+            Assert.Equal("Error Reported", Modal(start.PerformClick).Text);
+            form.Close();
+        }
+
+        [Fact]
         public void Details_show_DNS_rows_before_UDP_rows_for_port_53_and_only_IP_rows_for_other_protocols()
         {
             // UDP 53000 -> 53, Length 20, checksum 258; DNS id 48879, flags 256, one question.
