@@ -14,14 +14,14 @@ namespace MyNWproject
 {
     public class MainForm : Form
     {
-        private Socket Scksnif;
+        private Socket snifferSocket;
         private ToolStripMenuItem fileToolStripMenuItem;
         private ToolStripMenuItem exitToolStripMenuItem;
         private ToolStripMenuItem moreToolStripMenuItem;
         private ToolStripMenuItem inspectSurrentIPToolStripMenuItem;
         private MenuStrip menuStrip1;
         private Ipscanner.UserControl1 userControl11;
-        private TabControl txtMachinesIP;
+        private TabControl tabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
         private ToolStripMenuItem listOfMachinesOnSameDomainToolStripMenuItem;
@@ -31,10 +31,10 @@ namespace MyNWproject
         private ColumnHeader Version;
         private ColumnHeader Source;
         private ColumnHeader Destination;
-        private int _global = 0;
+        private int _serialNumber = 0;
         private List<byte[]> bufs = new List<byte[]>();
-        private List<IpHeader> A_ipheader = new List<IpHeader>();
-        private bool is_Snifing = false;
+        private List<IpHeader> ipHeaders = new List<IpHeader>();
+        private bool isSniffing = false;
         private byte[] byteData = new byte[4096];
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
@@ -136,20 +136,20 @@ namespace MyNWproject
         {
             try
             {
-                var receivedData = Scksnif.EndReceive(result);
+                var receivedData = snifferSocket.EndReceive(result);
                 ParseData(byteData, receivedData);
                 // Re-arm only while capturing; once the flag is cleared, the packet in flight is
                 // still parsed but no further receive is posted.
-                if (is_Snifing)
+                if (isSniffing)
                 {
                     // A new array is allocated before re-arming, so the next receive never writes
                     // into the array just handed to IpHeader, whose row is added later on the UI
                     // thread.
                     byteData = new byte[4096];
 
-                    Scksnif.BeginReceive(byteData, 0, byteData.Length,
-                                         SocketFlags.None,
-                                         Callback, null);
+                    snifferSocket.BeginReceive(byteData, 0, byteData.Length,
+                                               SocketFlags.None,
+                                               Callback, null);
                 }
             }
             catch (Exception)
@@ -157,9 +157,9 @@ namespace MyNWproject
             }
         }
 
-        private void ParseData(byte[] buffer, int nums)
+        private void ParseData(byte[] buffer, int received)
         {
-            var ipHeader = new IpHeader(buffer, nums);
+            var ipHeader = new IpHeader(buffer, received);
             insertsniffdata_IP(ipHeader);
         }
 
@@ -180,7 +180,7 @@ namespace MyNWproject
 
         /// <summary>
         /// Runs on the UI thread. The row and its header are appended together, so a row's Index
-        /// always equals its position in A_ipheader; the double-click lookup depends on that
+        /// always equals its position in ipHeaders; the double-click lookup depends on that
         /// pairing. Serial numbers start at 0.
         /// </summary>
         private void insert(object obj)
@@ -189,7 +189,7 @@ namespace MyNWproject
             listView1.Items.Add(
                                 new ListViewItem(new[]
                                                      {
-                                                         _global.ToString(),
+                                                         _serialNumber.ToString(),
                                                          ipheader.Version,
                                                          ipheader.SourceAddress
                                                                  .ToString(),
@@ -197,8 +197,8 @@ namespace MyNWproject
                                                              DestinationAddress
                                                              .ToString()
                                                      }));
-            A_ipheader.Add(ipheader);
-            _global++;
+            ipHeaders.Add(ipheader);
+            _serialNumber++;
         }
 
         private void insertsniffdata_TCP(TCPHeader header)
@@ -211,51 +211,51 @@ namespace MyNWproject
         /// </summary>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
-            if (!is_Snifing)
+            if (!isSniffing)
             {
                 try
                 {
-                    is_Snifing = true;
+                    isSniffing = true;
                     // Opening a raw IP socket on Windows requires administrator rights; otherwise
                     // this throws and the error box is shown.
-                    Scksnif = new Socket(AddressFamily.InterNetwork,
-                                         SocketType.Raw,
-                                         ProtocolType.IP);
+                    snifferSocket = new Socket(AddressFamily.InterNetwork,
+                                               SocketType.Raw,
+                                               ProtocolType.IP);
                     // The entered text must parse as an IP address. It is resolved to a host name
                     // and back, and the first address returned is used as the local interface to
                     // listen on.
-                    Scksnif.Bind(
-                                 new IPEndPoint(
-                                                Dns.GetHostByAddress(
-                                                                     IPAddress
-                                                                         .Parse
-                                                                         (txtMachinesIP1
-                                                                              .
-                                                                              Text))
-                                                   .AddressList[0], 0));
-                    Scksnif.SetSocketOption(SocketOptionLevel.IP,
-                                            SocketOptionName.AcceptConnection,
-                                            true);
+                    snifferSocket.Bind(
+                                       new IPEndPoint(
+                                                      Dns.GetHostByAddress(
+                                                                           IPAddress
+                                                                               .Parse
+                                                                               (txtMachinesIP1
+                                                                                    .
+                                                                                    Text))
+                                                         .AddressList[0], 0));
+                    snifferSocket.SetSocketOption(SocketOptionLevel.IP,
+                                                  SocketOptionName.AcceptConnection,
+                                                  true);
 
                     // Little-endian 32-bit value 1, which turns receive-all on for the bound
                     // interface. ReceiveAll must come after Bind, because it applies to the
                     // interface the socket is bound to.
                     var optionValue = new byte[] {1, 0, 0, 0};
                     var optionOutValue = new byte[] {1, 0, 0, 0};
-                    Scksnif.IOControl(IOControlCode.ReceiveAll, optionValue,
-                                      optionOutValue);
+                    snifferSocket.IOControl(IOControlCode.ReceiveAll, optionValue,
+                                            optionOutValue);
                     toolStripButton2.Image =
                         Resources._48px_Process_stop_svg;
                     // Starts the receive chain. Each completion in Callback posts the next
                     // receive, so only one receive is outstanding at a time.
-                    Scksnif.BeginReceive(byteData, 0, byteData.Length,
-                                         SocketFlags.None,
-                                         Callback, null);
+                    snifferSocket.BeginReceive(byteData, 0, byteData.Length,
+                                               SocketFlags.None,
+                                               Callback, null);
                 }
                 catch (Exception ex)
                 {
-                    is_Snifing = false;
-                    Scksnif?.Close();
+                    isSniffing = false;
+                    snifferSocket?.Close();
                     MessageBox.Show(ex.Message, "Error Reported",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Hand);
@@ -263,10 +263,10 @@ namespace MyNWproject
             }
             else
             {
-                is_Snifing = false;
+                isSniffing = false;
                 toolStripButton2.Image =
                     Resources.btnStart;
-                Scksnif.Close();
+                snifferSocket.Close();
             }
         }
 
@@ -276,7 +276,7 @@ namespace MyNWproject
             var detForm = new DetailSnifer();
             // Uses the row index to fetch the stored header, which relies on rows and headers
             // being appended in step in insert.
-            detForm.ipheader1 = A_ipheader[mylistView.SelectedItems[0].Index];
+            detForm.ipheader1 = ipHeaders[mylistView.SelectedItems[0].Index];
             detForm.ShowDialog();
         }
 
@@ -376,7 +376,7 @@ namespace MyNWproject
             this.nslookupToolStripMenuItem1 = new ToolStripMenuItem();
             this.telnetToolStripMenuItem = new ToolStripMenuItem();
             this.userControl11 = new Ipscanner.UserControl1();
-            this.txtMachinesIP = new TabControl();
+            this.tabControl1 = new TabControl();
             this.tabPage1 = new TabPage();
             this.tabPage2 = new TabPage();
             this.toolStrip1 = new ToolStrip();
@@ -394,7 +394,7 @@ namespace MyNWproject
             this.txtMachinesIP1 = new ToolStripTextBox();
             this.toolStripButton2 = new ToolStripButton();
             this.menuStrip1.SuspendLayout();
-            this.txtMachinesIP.SuspendLayout();
+            this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.tabPage2.SuspendLayout();
             this.toolStrip1.SuspendLayout();
@@ -613,16 +613,16 @@ namespace MyNWproject
             this.userControl11.Load +=
                 new EventHandler(this.userControl11_Load);
             // 
-            // txtMachinesIP
+            // tabControl1
             // 
-            this.txtMachinesIP.Controls.Add(this.tabPage1);
-            this.txtMachinesIP.Controls.Add(this.tabPage2);
-            this.txtMachinesIP.Dock = DockStyle.Fill;
-            this.txtMachinesIP.Location = new Point(0, 24);
-            this.txtMachinesIP.Name = "txtMachinesIP";
-            this.txtMachinesIP.SelectedIndex = 0;
-            this.txtMachinesIP.Size = new Size(785, 340);
-            this.txtMachinesIP.TabIndex = 3;
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Dock = DockStyle.Fill;
+            this.tabControl1.Location = new Point(0, 24);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new Size(785, 340);
+            this.tabControl1.TabIndex = 3;
             // 
             // tabPage1
             // 
@@ -778,14 +778,14 @@ namespace MyNWproject
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(785, 364);
-            this.Controls.Add(this.txtMachinesIP);
+            this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.menuStrip1);
             this.Icon = ((Icon) (resources.GetObject("$this.Icon")));
             this.Name = "MainForm";
             this.Text = "MainForm";
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
-            this.txtMachinesIP.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage2.ResumeLayout(false);
             this.tabPage2.PerformLayout();

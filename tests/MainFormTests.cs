@@ -16,7 +16,7 @@ namespace MyNWproject.Tests
             var form = new MainForm();
             form.Show();
             Assert.NotNull(form.Icon);
-            Assert.Equal(new[] {"Scanners", "Sniffer"}, Find<TabControl>(form, "txtMachinesIP").TabPages.Cast<TabPage>().Select(tab => tab.Text));
+            Assert.Equal(new[] {"Scanners", "Sniffer"}, Find<TabControl>(form, "tabControl1").TabPages.Cast<TabPage>().Select(tab => tab.Text));
             Assert.Equal(new[] {"File", "More"}, Find<MenuStrip>(form, "menuStrip1").Items.Cast<ToolStripItem>().Select(item => item.Text));
             Assert.NotNull(Find<ToolStrip>(form, "toolStrip1").Items["toolStripButton2"].Image);
             form.Close();

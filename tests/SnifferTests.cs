@@ -28,7 +28,7 @@ namespace MyNWproject.Tests
         {
             var form = new MainForm();
             form.Show();
-            Find<TabControl>(form, "txtMachinesIP").SelectedIndex = 1;
+            Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
             var parseData = typeof(MainForm).GetMethod("ParseData", BindingFlags.NonPublic | BindingFlags.Instance);
             var socketThread = new Thread(() => parseData.Invoke(form, new object[] {TcpPacket, TcpPacket.Length}));
             socketThread.Start();
@@ -58,7 +58,7 @@ namespace MyNWproject.Tests
         {
             var form = new MainForm();
             form.Show();
-            Find<TabControl>(form, "txtMachinesIP").SelectedIndex = 1;
+            Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
             var start = Find<ToolStrip>(form, "toolStrip1").Items["toolStripButton2"];
             Assert.Equal("Error Reported", Modal(start.PerformClick).Text);
             Assert.Equal("Error Reported", Modal(start.PerformClick).Text);
