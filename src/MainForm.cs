@@ -159,8 +159,7 @@ namespace MyNWproject
 
         private void ParseData(byte[] buffer, int received)
         {
-            var ipHeader = new IpHeader(buffer, received);
-            insertsniffdata_IP(ipHeader);
+            insertsniffdata_IP(new IpHeader(buffer, received));
         }
 
         private delegate void insertinto(object obj);
@@ -173,8 +172,7 @@ namespace MyNWproject
         {
             if (listView1.InvokeRequired)
             {
-                var key = new insertinto(insert);
-                listView1.BeginInvoke(key, ipheader);
+                listView1.BeginInvoke(new insertinto(insert), ipheader);
             }
         }
 
@@ -272,11 +270,10 @@ namespace MyNWproject
 
         private void listView1_DoubleClick(object sender, EventArgs e)
         {
-            var mylistView = (ListView) sender;
             var detForm = new DetailSnifer();
             // Uses the row index to fetch the stored header, which relies on rows and headers
             // being appended in step in insert.
-            detForm.ipheader1 = ipHeaders[mylistView.SelectedItems[0].Index];
+            detForm.ipheader1 = ipHeaders[listView1.SelectedItems[0].Index];
             detForm.ShowDialog();
         }
 
