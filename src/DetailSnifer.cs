@@ -9,7 +9,7 @@ namespace MyNWproject
 {
     public partial class DetailSnifer : Form
     {
-        public Object ipheader1;
+        public IpHeader ipheader1;
         public byte[]Buffer;
         public DetailSnifer()
         {
@@ -19,17 +19,14 @@ namespace MyNWproject
         private void DetailSnifer_Load(object sender, EventArgs e)
         {
             
-            // ipheader1 must hold an IpHeader before the form is shown, or this cast throws.
-            // Everything on the form is built from it.
-            IpHeader ipheader= (IpHeader)ipheader1;
-            insert_ip(ipheader);
-            TCPHeader tcp;
-            UDPHeader uDP;
+            // ipheader1 must be set before the form is shown. Everything on the form is built
+            // from it.
+            insert_ip(ipheader1);
 // Protocols other than TCP and UDP show only the IP rows.
-switch (ipheader.ProtocolType)
+switch (ipheader1.ProtocolType)
                     {
                         case Protocol.TCP:
-                            tcp = new TCPHeader(ipheader.Data, ipheader.Data.Length);
+                            var tcp = new TCPHeader(ipheader1.Data, ipheader1.Data.Length);
                             // Ports are compared as text, so either end using port 53 counts as
                             // DNS. The DNS rows go in before the TCP rows, and rows appear in the
                             // order they are added.
@@ -40,16 +37,16 @@ switch (ipheader.ProtocolType)
                             insert_Tcp(tcp);
                             break;
                         case Protocol.UDP:
-                            uDP= new UDPHeader(ipheader.Data, ipheader.Data.Length);
-                            if (uDP.DestinationPort=="53" ||uDP.SourcePort=="53")
+                            var udp = new UDPHeader(ipheader1.Data, ipheader1.Data.Length);
+                            if (udp.DestinationPort=="53" ||udp.SourcePort=="53")
                             {
                                 // The UDP Length field counts the 8-byte UDP header, so the DNS
                                 // message is what remains. For example, a Length of 61 passes 53
                                 // bytes. Length is text here, so a non-numeric value throws at
                                 // Convert.
-                                insert_DNS(uDP.Data, Convert.ToInt32(uDP.Length) - 8);
+                                insert_DNS(udp.Data, Convert.ToInt32(udp.Length) - 8);
                             }
-                            insert_UDP(uDP);
+                            insert_UDP(udp);
                             break;
                     }
 
@@ -60,7 +57,7 @@ switch (ipheader.ProtocolType)
             
             listView1.Items.Add(new ListViewItem(new string[] { "Source",ipheader.SourceAddress.ToString() }));
             listView1.Items.Add(new ListViewItem(new string[] { "Destintion", ipheader.DestinationAddress.ToString() }));
-            listView1.Items.Add(new ListViewItem(new string[] { "Version", ipheader.Version.ToString() }));
+            listView1.Items.Add(new ListViewItem(new string[] { "Version", ipheader.Version }));
             listView1.Items.Add(new ListViewItem(new string[] { "Differentiated Srvice", ipheader.DifferentiatedServices.ToString() }));
             listView1.Items.Add(new ListViewItem(new string[] { "Total Length", ipheader.TotalLength.ToString() }));
             listView1.Items.Add(new ListViewItem(new string[] { "Identification", ipheader.Identification.ToString() }));
@@ -87,21 +84,21 @@ switch (ipheader.ProtocolType)
             // ASCII decoding shows bytes above 127 as '?'.
             listView1.Items.Add(new ListViewItem(new string[] { "Data", Encoding.ASCII.GetString(udpHeader.Data)}));
         }
-        private void insert_DNS(byte[] buffer,int nums)
+        private void insert_DNS(byte[] buffer,int size)
         {
-            DNSHeader DNS = new DNSHeader(buffer, nums);
-            listView1.Items.Add(new ListViewItem(new string[] { "Identification", DNS.Identification }));
-            listView1.Items.Add(new ListViewItem(new string[] { "Flags", DNS.Flags }));
-            listView1.Items.Add(new ListViewItem(new string[] { "Questions", DNS.TotalQuestions }));
-            listView1.Items.Add(new ListViewItem(new string[] { "Answer RRs" , DNS.TotalAnswerRRs}));
-            listView1.Items.Add(new ListViewItem(new string[] { "Authority RRs", DNS.TotalAuthorityRRs }));
-            listView1.Items.Add(new ListViewItem(new string[] { "Additional RRs", DNS.TotalAdditionalRRs }));
+            DNSHeader dns = new DNSHeader(buffer, size);
+            listView1.Items.Add(new ListViewItem(new string[] { "Identification", dns.Identification }));
+            listView1.Items.Add(new ListViewItem(new string[] { "Flags", dns.Flags }));
+            listView1.Items.Add(new ListViewItem(new string[] { "Questions", dns.TotalQuestions }));
+            listView1.Items.Add(new ListViewItem(new string[] { "Answer RRs" , dns.TotalAnswerRRs}));
+            listView1.Items.Add(new ListViewItem(new string[] { "Authority RRs", dns.TotalAuthorityRRs }));
+            listView1.Items.Add(new ListViewItem(new string[] { "Additional RRs", dns.TotalAdditionalRRs }));
 
         }
         private void insert_Tcp(TCPHeader tcp)
         {
-            listView1.Items.Add(new ListViewItem(new string[] { "Source Port", tcp.SourcePort.ToString() }));
-            listView1.Items.Add(new ListViewItem(new string[] { "Destination Port", tcp.DestinationPort.ToString() }));
+            listView1.Items.Add(new ListViewItem(new string[] { "Source Port", tcp.SourcePort }));
+            listView1.Items.Add(new ListViewItem(new string[] { "Destination Port", tcp.DestinationPort }));
             listView1.Items.Add(new ListViewItem(new string[] { "Sequence Number", tcp.SequenceNumber.ToString() }));
             listView1.Items.Add(new ListViewItem(new string[] { "Acknowledge Number", tcp.AcknowledgementNumber.ToString() }));
             listView1.Items.Add(new ListViewItem(new string[] {  "Header Length", tcp.HeaderLength.ToString() }));
