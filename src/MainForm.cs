@@ -98,15 +98,15 @@ namespace MyNWproject
                                                  .GetSelectedIp);
                 // Builds a WMI path on the selected machine, for example host "pc1" gives
                 // \\pc1\root\cimv2. This needs remote WMI access to that machine.
-                var machineName = "\\\\" + localHost.HostName +
-                                  "\\root\\cimv2";
+                var scopePath = "\\\\" + localHost.HostName +
+                                "\\root\\cimv2";
                 const string wmiQuery =
                     "select Domain from Win32_ComputerSystem ";
-                var scope =
-                    new ManagementObjectSearcher(machineName, wmiQuery);
+                var searcher =
+                    new ManagementObjectSearcher(scopePath, wmiQuery);
                 // The query selects only Domain, so the last property value read is the domain
                 // name. If nothing is returned, the dialog gets an empty name.
-                foreach (ManagementObject queryObj in scope.Get())
+                foreach (ManagementObject queryObj in searcher.Get())
                 {
                     foreach (PropertyData property in queryObj.Properties)
                     {
